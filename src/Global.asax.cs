@@ -1,0 +1,23 @@
+using System;
+using System.Configuration;
+using XsocketsMVCBridge.App_Start;
+using System.Web.Mvc;
+using System.Web.Routing;    
+
+public class AppControllerFactoryOverride : DefaultControllerFactory  
+{  
+    protected override System.Web.Mvc.IController GetControllerInstance(RequestContext requestContext, Type controllerType)  
+    {  
+        var controller = base.GetControllerInstance(requestContext, controllerType);  
+        string setting = ConfigurationManager.AppSettings["validateRequest"];  
+        bool validate;  
+        // A missing or unparsable setting leaves the controller's default validation unchanged.
+        if (setting != null && bool.TryParse(setting, out validate))           // If the AppSetting exists, use the Boolean result.  
+        {  
+            ((ControllerBase)controller).ValidateRequest = bool.Parse(setting);  
+        }  
+        // Controllers not deriving from ControllerBase would fail the cast above when the setting
+        // is present.
+        return controller;  
+    }  
+}
