@@ -1,8 +1,10 @@
 using System;
 using System.Configuration;
 using XsocketsMVCBridge.App_Start;
+using System.Web.Http;
 using System.Web.Mvc;
 using System.Web.Routing;    
+using XsocketsMVCBridge;
 
 public class AppControllerFactoryOverride : DefaultControllerFactory  
 {  
@@ -20,4 +22,17 @@ public class AppControllerFactoryOverride : DefaultControllerFactory
         // is present.
         return controller;  
     }  
+}
+
+public class MvcApplication : System.Web.HttpApplication
+{
+    protected void Application_Start()
+    {
+        WebApiConfig.Register(GlobalConfiguration.Configuration);
+        FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
+        RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}",
+            new { action = "Index", id = UrlParameter.Optional });
+        ControllerBuilder.Current.SetControllerFactory(new AppControllerFactoryOverride());
+        XSocketsWebBootstrapper.Start();
+    }
 }

@@ -16,6 +16,7 @@ namespace XsocketsMVCBridge.App_Start
         public static void Start()
         {
             wss = Composable.GetExport<IXSocketServerContainer>();
+            wss.StartServers();
         }
     }
 }
