@@ -16,7 +16,7 @@ public class AppControllerFactoryOverride : DefaultControllerFactory
         // A missing or unparsable setting leaves the controller's default validation unchanged.
         if (setting != null && bool.TryParse(setting, out validate))           // If the AppSetting exists, use the Boolean result.  
         {  
-            ((ControllerBase)controller).ValidateRequest = bool.Parse(setting);  
+            ((ControllerBase)controller).ValidateRequest = validate;  
         }  
         // Controllers not deriving from ControllerBase would fail the cast above when the setting
         // is present.
